@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
+using IxreTix.Checador;
 using IxreTix.Class;
 using TyroDeveloper;
 using TyroDeveloper.Windows.Forms;
@@ -59,6 +60,7 @@ namespace IxreTix.Forms
         //Required by the Windows Form Designer
         private System.Windows.Forms.ToolStrip barEmpleadoLista;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton btnNuevo;
         Checador.ws service = new Checador.ws();
         private System.Windows.Forms.Label lblTextoBuscar;
         private System.Windows.Forms.TextBox txtTextoBuscar;
@@ -251,6 +253,7 @@ namespace IxreTix.Forms
         {
             this.barEmpleadoLista = new System.Windows.Forms.ToolStrip();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.btnNuevo = new System.Windows.Forms.ToolStripButton();
             this.lblTextoBuscar = new System.Windows.Forms.Label();
             this.txtTextoBuscar = new System.Windows.Forms.TextBox();
             this.lvLista = new System.Windows.Forms.ListView();
@@ -264,7 +267,8 @@ namespace IxreTix.Forms
             // barEmpleadoLista
             // 
             this.barEmpleadoLista.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton1});
+            this.toolStripButton1,
+            this.btnNuevo});
             this.barEmpleadoLista.Location = new System.Drawing.Point(0, 0);
             this.barEmpleadoLista.Name = "barEmpleadoLista";
             this.barEmpleadoLista.Size = new System.Drawing.Size(847, 46);
@@ -281,6 +285,17 @@ namespace IxreTix.Forms
             this.toolStripButton1.Text = "Cerrar";
             this.toolStripButton1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // btnNuevo
+            // 
+            this.btnNuevo.Image = global::IxreTix.Properties.Resources.accept_16;
+            this.btnNuevo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnNuevo.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnNuevo.Name = "btnNuevo";
+            this.btnNuevo.Size = new System.Drawing.Size(46, 43);
+            this.btnNuevo.Text = "Nuevo";
+            this.btnNuevo.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.btnNuevo.Click += new System.EventHandler(this.btnNuevo_Click);
             // 
             // lblTextoBuscar
             // 

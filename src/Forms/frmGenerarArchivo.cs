@@ -83,6 +83,17 @@ namespace IxreTix.Forms
 
         private void frmGenerarArchivo_Load(Object eventSender, EventArgs eventArgs)
         {
+            // Emptying the clock's attendance is offered only while attendance is exported.
+            chkAsistencia.CheckedChanged += ChkAsistencia_CheckedChanged;
+        }
+
+        private void ChkAsistencia_CheckedChanged(object sender, EventArgs e)
+        {
+            chkVaciarAsistenciaDispositivo.Enabled = chkAsistencia.Checked;
+            if (!chkAsistencia.Checked)
+            {
+                chkVaciarAsistenciaDispositivo.Checked = false;
+            }
         }
 
         private void btnGenerarArchivo_Click(Object eventSender, EventArgs eventArgs)
