@@ -197,6 +197,13 @@ namespace IxreTix.Tests
             main.btnConectarTerminal.PerformClick();
         }
 
+        public static void DobleClic(ListView lista, int fila)
+        {
+            lista.SelectedIndices.Clear();
+            lista.Items[fila].Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { EventArgs.Empty });
+        }
+
         public static string ListaDispositivos()
         {
             string ruta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dispositivos.json");
