@@ -23,18 +23,18 @@ namespace IxreTix
             this.mnuDispositivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRegistrarDispositivo = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSubirAsistencia = new System.Windows.Forms.ToolStripMenuItem();
-            this.lblIpAddress = new System.Windows.Forms.ToolStripLabel();
-            this.txtIpAddress = new System.Windows.Forms.ToolStripTextBox();
-            this.lblPortNumber = new System.Windows.Forms.ToolStripLabel();
-            this.txtPortNumber = new System.Windows.Forms.ToolStripTextBox();
-            this.lblCommKey = new System.Windows.Forms.ToolStripLabel();
-            this.txtCommKey = new System.Windows.Forms.ToolStripTextBox();
-            this.barConexion = new System.Windows.Forms.ToolStrip();
-            this.btnConectarTerminal = new System.Windows.Forms.ToolStripButton();
+            this.lblIpAddress = new System.Windows.Forms.Label();
+            this.txtIpAddress = new System.Windows.Forms.TextBox();
+            this.lblPortNumber = new System.Windows.Forms.Label();
+            this.txtPortNumber = new System.Windows.Forms.TextBox();
+            this.lblCommKey = new System.Windows.Forms.Label();
+            this.txtCommKey = new System.Windows.Forms.TextBox();
+            this.pnlConexion = new System.Windows.Forms.Panel();
+            this.btnConectarTerminal = new System.Windows.Forms.Button();
             this.statusPrincipal = new System.Windows.Forms.StatusStrip();
             this.lblEstado = new System.Windows.Forms.ToolStripStatusLabel();
             this.mnuPrincipal.SuspendLayout();
-            this.barConexion.SuspendLayout();
+            this.pnlConexion.SuspendLayout();
             this.statusPrincipal.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -103,61 +103,82 @@ namespace IxreTix
             this.mnuSubirAsistencia.Text = "Subir asistencia";
             this.mnuSubirAsistencia.Click += new System.EventHandler(this.mnuSubirAsistencia_Click);
             // 
-            // barConexion
+            // pnlConexion
             // 
-            this.barConexion.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.lblIpAddress,
-            this.txtIpAddress,
-            this.lblPortNumber,
-            this.txtPortNumber,
-            this.lblCommKey,
-            this.txtCommKey,
-            this.btnConectarTerminal});
-            this.barConexion.Location = new System.Drawing.Point(0, 24);
-            this.barConexion.Name = "barConexion";
-            this.barConexion.Size = new System.Drawing.Size(984, 25);
-            this.barConexion.TabIndex = 1;
-            this.barConexion.Text = "toolStrip1";
+            this.pnlConexion.Controls.Add(this.lblIpAddress);
+            this.pnlConexion.Controls.Add(this.txtIpAddress);
+            this.pnlConexion.Controls.Add(this.lblPortNumber);
+            this.pnlConexion.Controls.Add(this.txtPortNumber);
+            this.pnlConexion.Controls.Add(this.lblCommKey);
+            this.pnlConexion.Controls.Add(this.txtCommKey);
+            this.pnlConexion.Controls.Add(this.btnConectarTerminal);
+            this.pnlConexion.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlConexion.Location = new System.Drawing.Point(0, 24);
+            this.pnlConexion.Name = "pnlConexion";
+            this.pnlConexion.Size = new System.Drawing.Size(984, 32);
+            this.pnlConexion.TabIndex = 1;
             // 
             // lblIpAddress
             // 
+            this.lblIpAddress.AutoSize = true;
+            this.lblIpAddress.Location = new System.Drawing.Point(8, 9);
             this.lblIpAddress.Name = "lblIpAddress";
+            this.lblIpAddress.Size = new System.Drawing.Size(82, 13);
+            this.lblIpAddress.TabIndex = 0;
             this.lblIpAddress.Text = "Dirección IP:";
             // 
             // txtIpAddress
             // 
+            this.txtIpAddress.Location = new System.Drawing.Point(90, 6);
             this.txtIpAddress.Name = "txtIpAddress";
-            this.txtIpAddress.Size = new System.Drawing.Size(120, 25);
+            this.txtIpAddress.Size = new System.Drawing.Size(120, 20);
+            this.txtIpAddress.TabIndex = 1;
             // 
             // lblPortNumber
             // 
+            this.lblPortNumber.AutoSize = true;
+            this.lblPortNumber.Location = new System.Drawing.Point(218, 9);
             this.lblPortNumber.Name = "lblPortNumber";
+            this.lblPortNumber.Size = new System.Drawing.Size(48, 13);
+            this.lblPortNumber.TabIndex = 2;
             this.lblPortNumber.Text = "Puerto:";
             // 
             // txtPortNumber
             // 
+            this.txtPortNumber.Location = new System.Drawing.Point(266, 6);
             this.txtPortNumber.Name = "txtPortNumber";
-            this.txtPortNumber.Size = new System.Drawing.Size(60, 25);
+            this.txtPortNumber.Size = new System.Drawing.Size(60, 20);
+            this.txtPortNumber.TabIndex = 3;
             this.txtPortNumber.Text = "4370";
             // 
             // lblCommKey
             // 
+            this.lblCommKey.AutoSize = true;
+            this.lblCommKey.Location = new System.Drawing.Point(334, 9);
             this.lblCommKey.Name = "lblCommKey";
+            this.lblCommKey.Size = new System.Drawing.Size(62, 13);
+            this.lblCommKey.TabIndex = 4;
             this.lblCommKey.Text = "Comm Key:";
             // 
             // txtCommKey
             // 
+            this.txtCommKey.Location = new System.Drawing.Point(396, 6);
             this.txtCommKey.Name = "txtCommKey";
-            this.txtCommKey.Size = new System.Drawing.Size(60, 25);
+            this.txtCommKey.Size = new System.Drawing.Size(60, 20);
+            this.txtCommKey.TabIndex = 5;
             this.txtCommKey.Text = "0";
             // 
             // btnConectarTerminal
             // 
             this.btnConectarTerminal.Image = global::IxreTix.Properties.Resources.accept_16;
-            this.btnConectarTerminal.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnConectarTerminal.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnConectarTerminal.Location = new System.Drawing.Point(464, 3);
             this.btnConectarTerminal.Name = "btnConectarTerminal";
-            this.btnConectarTerminal.Size = new System.Drawing.Size(78, 22);
+            this.btnConectarTerminal.Size = new System.Drawing.Size(95, 26);
+            this.btnConectarTerminal.TabIndex = 6;
             this.btnConectarTerminal.Text = "Conectar";
+            this.btnConectarTerminal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnConectarTerminal.UseVisualStyleBackColor = true;
             this.btnConectarTerminal.Click += new System.EventHandler(this.btnConectarTerminal_Click);
             // 
             // statusPrincipal
@@ -182,7 +203,7 @@ namespace IxreTix
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(984, 561);
             this.Controls.Add(this.statusPrincipal);
-            this.Controls.Add(this.barConexion);
+            this.Controls.Add(this.pnlConexion);
             this.Controls.Add(this.mnuPrincipal);
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.mnuPrincipal;
@@ -192,8 +213,8 @@ namespace IxreTix
             this.Load += new System.EventHandler(this.frmMain_Load);
             this.mnuPrincipal.ResumeLayout(false);
             this.mnuPrincipal.PerformLayout();
-            this.barConexion.ResumeLayout(false);
-            this.barConexion.PerformLayout();
+            this.pnlConexion.ResumeLayout(false);
+            this.pnlConexion.PerformLayout();
             this.statusPrincipal.ResumeLayout(false);
             this.statusPrincipal.PerformLayout();
             this.ResumeLayout(false);
@@ -209,14 +230,14 @@ namespace IxreTix
         private System.Windows.Forms.ToolStripMenuItem mnuDispositivo;
         private System.Windows.Forms.ToolStripMenuItem mnuRegistrarDispositivo;
         private System.Windows.Forms.ToolStripMenuItem mnuSubirAsistencia;
-        private System.Windows.Forms.ToolStripLabel lblIpAddress;
-        private System.Windows.Forms.ToolStripTextBox txtIpAddress;
-        private System.Windows.Forms.ToolStripLabel lblPortNumber;
-        private System.Windows.Forms.ToolStripTextBox txtPortNumber;
-        private System.Windows.Forms.ToolStripLabel lblCommKey;
-        private System.Windows.Forms.ToolStripTextBox txtCommKey;
-        private System.Windows.Forms.ToolStrip barConexion;
-        public System.Windows.Forms.ToolStripButton btnConectarTerminal;
+        private System.Windows.Forms.Label lblIpAddress;
+        private System.Windows.Forms.TextBox txtIpAddress;
+        private System.Windows.Forms.Label lblPortNumber;
+        private System.Windows.Forms.TextBox txtPortNumber;
+        private System.Windows.Forms.Label lblCommKey;
+        private System.Windows.Forms.TextBox txtCommKey;
+        private System.Windows.Forms.Panel pnlConexion;
+        public System.Windows.Forms.Button btnConectarTerminal;
         private System.Windows.Forms.StatusStrip statusPrincipal;
         private System.Windows.Forms.ToolStripStatusLabel lblEstado;
     }

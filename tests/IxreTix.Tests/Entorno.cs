@@ -191,9 +191,9 @@ namespace IxreTix.Tests
         /// <summary>Connects to the test clock through the main window's toolbar.</summary>
         public static void Conectar(frmMain main, string commKey)
         {
-            Campo<ToolStripTextBox>(main, "txtIpAddress").Text = "127.0.0.1";
-            Campo<ToolStripTextBox>(main, "txtPortNumber").Text = "4370";
-            Campo<ToolStripTextBox>(main, "txtCommKey").Text = commKey;
+            Campo<TextBox>(main, "txtIpAddress").Text = "127.0.0.1";
+            Campo<TextBox>(main, "txtPortNumber").Text = "4370";
+            Campo<TextBox>(main, "txtCommKey").Text = commKey;
             main.btnConectarTerminal.PerformClick();
         }
 
