@@ -130,12 +130,7 @@ public class ServicioAsistencia
         if (Almacen.Usuario(userLogin, userPassword) == null)
             return new Response { Result = "0", Message = CredencialesIncorrectas };
 
-        JsonArray recibidos;
-        try { recibidos = JsonNode.Parse(data ?? "") as JsonArray; }
-        catch (JsonException) { recibidos = null; }
-        if (recibidos == null)
-            return new Response { Result = "0", Message = "Los datos de asistencia no son un arreglo JSON válido." };
-
+        JsonArray recibidos = JsonNode.Parse(data).AsArray();
         int n = recibidos.Count;
         lock (Almacen.Candado)
         {

@@ -204,11 +204,9 @@ namespace IxreTix.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { EventArgs.Empty });
         }
 
-        public static string ListaDispositivos()
+        public static void ListaDispositivos()
         {
-            string ruta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dispositivos.json");
-            File.Delete(ruta);
-            return ruta;
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dispositivos.json"));
         }
 
         /// <summary>Signs in as the seeded administrator through the sign-in window.</summary>
