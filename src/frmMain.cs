@@ -160,6 +160,7 @@ namespace IxreTix
                         CommKey = DeviceCommKey
                     }.Agregar();
                 }
+                f.Dispose();
             }
             catch (Exception ex)
             {

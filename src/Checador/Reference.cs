@@ -914,6 +914,7 @@ namespace IxreTix.Checador {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.TimeSpan HoraEntrada {
             get {
                 return this.horaEntradaField;
@@ -924,12 +925,35 @@ namespace IxreTix.Checador {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("HoraEntrada", DataType="duration")]
+        public string HoraEntradaXml {
+            get {
+                return System.Xml.XmlConvert.ToString(this.horaEntradaField);
+            }
+            set {
+                this.horaEntradaField = System.Xml.XmlConvert.ToTimeSpan(value);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.TimeSpan HoraSalida {
             get {
                 return this.horaSalidaField;
             }
             set {
                 this.horaSalidaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("HoraSalida", DataType="duration")]
+        public string HoraSalidaXml {
+            get {
+                return System.Xml.XmlConvert.ToString(this.horaSalidaField);
+            }
+            set {
+                this.horaSalidaField = System.Xml.XmlConvert.ToTimeSpan(value);
             }
         }
         

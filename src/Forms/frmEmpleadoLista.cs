@@ -165,6 +165,7 @@ namespace IxreTix.Forms
             f.StartPosition = FormStartPosition.CenterScreen;
             f.ShowInTaskbar = false;
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void TxtTextoBuscar_KeyPress(object sender, KeyPressEventArgs e)
@@ -242,6 +243,7 @@ namespace IxreTix.Forms
             frmEmpleadoItem f = new frmEmpleadoItem(0);
             f.ShowInTaskbar = false;
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)

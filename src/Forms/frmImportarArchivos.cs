@@ -195,7 +195,7 @@ namespace IxreTix.Forms
             if (txtJsonEmpleadosUrl.InvokeRequired)
             {
                 ObtenerTxtJsonEmpleadosUrlCallback d = new ObtenerTxtJsonEmpleadosUrlCallback(ObtenerTxtJsonEmpleadosUrl);
-                return txtJsonEmpleadosUrl.Text;
+                return (string)this.Invoke(d);
             }
             else
             {
@@ -209,7 +209,7 @@ namespace IxreTix.Forms
             if (txtJsonHuellasUrl.InvokeRequired)
             {
                 ObtenerTxtJsonHuellasUrlCallback d = new ObtenerTxtJsonHuellasUrlCallback(ObtenerTxtJsonHuellasUrl);
-                return txtJsonHuellasUrl.Text;
+                return (string)this.Invoke(d);
             }
             else
             {
@@ -248,7 +248,7 @@ namespace IxreTix.Forms
                 SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Inicia descarga de información de empleados...",
                                    DateTime.Now));
 
-                using (StreamReader getDataFromFile = new StreamReader(txtJsonEmpleadosUrl.Text))
+                using (StreamReader getDataFromFile = new StreamReader(ObtenerTxtJsonEmpleadosUrl()))
                 {
                     string jsonData = getDataFromFile.ReadToEnd();
                     listaEmpleados = jsSerializer.Deserialize<List<Empleado>>(jsonData);
@@ -265,26 +265,33 @@ namespace IxreTix.Forms
                                     DateTime.Now));
 
                 frmMain.SDK.axCZKEM1.EnableDevice(1, false); //disable the device
-                foreach (Empleado e1 in listaEmpleados)
+                try
                 {
-                    // Each part is trimmed, then the parts are joined with single spaces. A null
-                    // Nombre or surname throws here, which ends the whole import with an error.
-                    string Nombre = $"{e1.Nombre.Trim()} {e1.Apellido1.Trim()} {e1.Apellido2.Trim()}";
+                    foreach (Empleado e1 in listaEmpleados)
+                    {
+                        // Each part is trimmed, then the parts are joined with single spaces. A null
+                        // Nombre or surname throws here, which ends the whole import with an error.
+                        string Nombre = $"{e1.Nombre.Trim()} {e1.Apellido1.Trim()} {e1.Apellido2.Trim()}";
 
-                    // Example: "José Guadalupe Hernández Martínez" is 33 characters, so only its
-                    // first 24 characters are sent. An empty surname still leaves its separating
-                    // space.
-                    if (Nombre.Length > 24)//No debe ser mayor a 24digitos
-                        frmMain.SDK.EstablecerDatosEmpleado(e1.IdEmpleado, Nombre.Substring(0, 24), 0, e1.ClaveEmpleado, e1.ClaveChecador);
-                    else
-                        frmMain.SDK.EstablecerDatosEmpleado(e1.IdEmpleado, Nombre, 0, e1.ClaveEmpleado, e1.ClaveChecador);
+                        // Example: "José Guadalupe Hernández Martínez" is 33 characters, so only its
+                        // first 24 characters are sent. An empty surname still leaves its separating
+                        // space.
+                        if (Nombre.Length > 24)//No debe ser mayor a 24digitos
+                            frmMain.SDK.EstablecerDatosEmpleado(e1.IdEmpleado, Nombre.Substring(0, 24), 0, e1.ClaveEmpleado, e1.ClaveChecador);
+                        else
+                            frmMain.SDK.EstablecerDatosEmpleado(e1.IdEmpleado, Nombre, 0, e1.ClaveEmpleado, e1.ClaveChecador);
 
-                    // contador starts at 1, so after item k of n the bar shows k/n*100 rounded.
-                    // Example: 3 of 8 is 37.5, and Convert.ToInt32 rounds it to 38. The last item
-                    // always gives 100. An empty list never enters the loop, so nothing divides by
-                    // zero.
-                    backgroundWorker1.ReportProgress(Convert.ToInt32(Convert.ToDouble(contador) / Convert.ToDouble(maximoDescarga) * 100), DateTime.Now);
-                    contador++;
+                        // contador starts at 1, so after item k of n the bar shows k/n*100 rounded.
+                        // Example: 3 of 8 is 37.5, and Convert.ToInt32 rounds it to 38. The last item
+                        // always gives 100. An empty list never enters the loop, so nothing divides by
+                        // zero.
+                        backgroundWorker1.ReportProgress(Convert.ToInt32(Convert.ToDouble(contador) / Convert.ToDouble(maximoDescarga) * 100), DateTime.Now);
+                        contador++;
+                    }
+                }
+                finally
+                {
+                    frmMain.SDK.axCZKEM1.EnableDevice(1, true); //enable the device
                 }
                 SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Información de empleados descargada correctamente.",
                                     DateTime.Now));
@@ -295,7 +302,7 @@ namespace IxreTix.Forms
                 SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Inicia descarga de información de huellas empleados...",
                                     DateTime.Now));
 
-                using (StreamReader getDataFromFile = new StreamReader(txtJsonHuellasUrl.Text))
+                using (StreamReader getDataFromFile = new StreamReader(ObtenerTxtJsonHuellasUrl()))
                 {
                     string jsonData = getDataFromFile.ReadToEnd();
                     listaHuellas = jsSerializer.Deserialize<List<ZKTECO_Huellas>>(jsonData);
@@ -312,17 +319,23 @@ namespace IxreTix.Forms
 
                 backgroundWorker1.ReportProgress(1, DateTime.Now);
                 frmMain.SDK.axCZKEM1.EnableDevice(1, false); //disable the device
-                foreach (ZKTECO_Huellas h in listaHuellas)
+                try
                 {
-                    frmMain.SDK.EstablecerHuella(h.id_empleado, h.no_dedo, h.str_huella);
+                    foreach (ZKTECO_Huellas h in listaHuellas)
+                    {
+                        frmMain.SDK.EstablecerHuella(h.id_empleado, h.no_dedo, h.str_huella);
 
-                    backgroundWorker1.ReportProgress(Convert.ToInt32(Convert.ToDouble(contador) / Convert.ToDouble(maximoDescarga) * 100), DateTime.Now);
-                    contador++;
+                        backgroundWorker1.ReportProgress(Convert.ToInt32(Convert.ToDouble(contador) / Convert.ToDouble(maximoDescarga) * 100), DateTime.Now);
+                        contador++;
+                    }
+                    // Forces the bar to 100. The device is refreshed before it is re-enabled.
+                    backgroundWorker1.ReportProgress(100, DateTime.Now);
+                    frmMain.SDK.axCZKEM1.RefreshData(1);
                 }
-                // Forces the bar to 100. The device is refreshed before it is re-enabled.
-                backgroundWorker1.ReportProgress(100, DateTime.Now);
-                frmMain.SDK.axCZKEM1.RefreshData(1);
-                frmMain.SDK.axCZKEM1.EnableDevice(1, true); //enable the device
+                finally
+                {
+                    frmMain.SDK.axCZKEM1.EnableDevice(1, true); //enable the device
+                }
                 SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Información de huellas de empleados descargada correctamente.",
                                     DateTime.Now));
             }

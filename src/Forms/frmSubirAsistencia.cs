@@ -85,27 +85,37 @@ namespace IxreTix.Forms
                     }
                     if (frmMain.connectionState)
                     {
-                        // Product code and serial number are stored in frmMain's fields before
-                        // attendance is read.
-                        frmMain.SDK.axCZKEM1.GetProductCode(1, out frmMain.ProductCode);
-                        frmMain.SDK.axCZKEM1.GetSerialNumber(1, out frmMain.DeviceSerialNumber);
-
-                        System.Threading.Thread.Sleep(1000);
-
-                        List<ZKTECO_Asistencia> listaAsistencia = frmMain.SDK.ObtenerAsistencia();
-                        System.Web.Script.Serialization.JavaScriptSerializer jsSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
-                        jsSerializer.MaxJsonLength = 500000000;
-                        
-                        string strJson = jsSerializer.Serialize(listaAsistencia);
-
-                        // The list is always serialized, but the service is called only when it
-                        // holds records. The response is not examined here.
-                        if (listaAsistencia.Count != 0)
+                        try
                         {
-                            Response res = service.SubirAsistencia_ZKTECO(strJson, frmLogin.user.UserLogin, 
-                                                                        frmLogin.user.UserPassword, "test");
+                            // Product code and serial number are stored in frmMain's fields before
+                            // attendance is read.
+                            frmMain.SDK.axCZKEM1.GetProductCode(1, out frmMain.ProductCode);
+                            frmMain.SDK.axCZKEM1.GetSerialNumber(1, out frmMain.DeviceSerialNumber);
+
+                            System.Threading.Thread.Sleep(1000);
+
+                            List<ZKTECO_Asistencia> listaAsistencia = frmMain.SDK.ObtenerAsistencia();
+                            System.Web.Script.Serialization.JavaScriptSerializer jsSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                            jsSerializer.MaxJsonLength = 500000000;
+                            
+                            string strJson = jsSerializer.Serialize(listaAsistencia);
+
+                            // The list is always serialized, but the service is called only when it
+                            // holds records. A rejected upload shows the service's message.
+                            if (listaAsistencia.Count != 0)
+                            {
+                                Response res = service.SubirAsistencia_ZKTECO(strJson, frmLogin.user.UserLogin, 
+                                                                            frmLogin.user.UserPassword, "test");
+                                if (res.Result != "1")
+                                {
+                                    MessageBox.Show(res.Message, "Información del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                }
+                            }
                         }
-                        frmMain.DesconectarDispositivo();
+                        finally
+                        {
+                            frmMain.DesconectarDispositivo();
+                        }
                     }
                     // Example: 4 configured devices add at least 12 s in pauses, whether or not
                     // each one connected.
@@ -152,25 +162,35 @@ namespace IxreTix.Forms
                     }
                     if (frmMain.connectionState)
                     {
-                        System.Threading.Thread.Sleep(1000);
-
-                        List<ZKTECO_Asistencia> listaAsistencia = frmMain.SDK.ObtenerAsistencia();
-                        System.Web.Script.Serialization.JavaScriptSerializer jsSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
-                        jsSerializer.MaxJsonLength = 500000000;
-
-                        string strJson = jsSerializer.Serialize(listaAsistencia);
-
-                        if (listaAsistencia.Count != 0)
+                        try
                         {
-                            Response res = service.SubirAsistencia_ZKTECO(strJson, frmLogin.user.UserLogin, 
-                                                                         frmLogin.user.UserPassword, "test");
+                            System.Threading.Thread.Sleep(1000);
 
-                            if (res.Result == "1")
+                            List<ZKTECO_Asistencia> listaAsistencia = frmMain.SDK.ObtenerAsistencia();
+                            System.Web.Script.Serialization.JavaScriptSerializer jsSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                            jsSerializer.MaxJsonLength = 500000000;
+
+                            string strJson = jsSerializer.Serialize(listaAsistencia);
+
+                            if (listaAsistencia.Count != 0)
                             {
-                                System.Threading.Thread.Sleep(2000);
+                                Response res = service.SubirAsistencia_ZKTECO(strJson, frmLogin.user.UserLogin, 
+                                                                             frmLogin.user.UserPassword, "test");
+
+                                if (res.Result == "1")
+                                {
+                                    System.Threading.Thread.Sleep(2000);
+                                }
+                                else
+                                {
+                                    MessageBox.Show(res.Message, "Información del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                }
                             }
                         }
-                        frmMain.DesconectarDispositivo();
+                        finally
+                        {
+                            frmMain.DesconectarDispositivo();
+                        }
                     }
                     System.Threading.Thread.Sleep(3000);
                     indice++;

@@ -142,7 +142,7 @@ namespace IxreTix.Forms
                 Response responseResult = deserializer.Deserialize<Response>(data);
 
                 // Only a Result of "1" counts as success. Any other result leaves the dialog open,
-                // shows no message and keeps RegistroCorrecto false.
+                // shows the service's message and keeps RegistroCorrecto false.
                 if (responseResult.Result == "1")
                 {
                     MessageBox.Show(responseResult.Message, "Información del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -152,6 +152,10 @@ namespace IxreTix.Forms
                     this.RegistroCorrecto = true;
 
                     this.Close();
+                }
+                else
+                {
+                    throw new Exception(responseResult.Message);
                 }
             }
             catch (Exception err)

@@ -43,6 +43,8 @@ namespace zkemkeeper
             public string ProductName { get; set; }
             public string FirmwareVersion { get; set; }
             public int CommKey { get; set; }
+            /// <summary>A disabled clock takes no punches until it is enabled again.</summary>
+            public bool Disabled { get; set; }
             public List<Usuario> Users { get; set; } = new List<Usuario>();
             public List<Plantilla> Templates { get; set; } = new List<Plantilla>();
             public List<Registro> Records { get; set; } = new List<Registro>();
@@ -101,7 +103,9 @@ namespace zkemkeeper
 
         public bool EnableDevice(int dwMachineNumber, bool bFlag)
         {
-            return Conectado;
+            if (!Conectado) return false;
+            reloj.Disabled = !bFlag;
+            return Guardar();
         }
 
         public bool RefreshData(int dwMachineNumber)

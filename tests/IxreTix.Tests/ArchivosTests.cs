@@ -84,6 +84,17 @@ namespace IxreTix.Tests
                 Clic(f, "btnImportarArchivos");
                 d.Esperar(() => d.Mensajes.Count > 0);
                 Assert.StartsWith("Proceso terminado", d.Mensajes.Single());
+
+                // Employees alone, then a file whose employee has no second surname: the clock is enabled again after both.
+                Campo<CheckBox>(f, "chkHuellasDigitalesEmpleados").Checked = false;
+                Clic(f, "btnImportarArchivos");
+                d.Esperar(() => d.Mensajes.Count == 2);
+                Assert.False(LeerReloj(reloj).Disabled);
+                File.WriteAllText(empleados, json.Serialize(new[] { new Empleado { IdEmpleado = 9, Nombre = "Ana", Apellido1 = "Soto" } }));
+                Clic(f, "btnImportarArchivos");
+                d.Esperar(() => d.Mensajes.Count == 3);
+                Assert.StartsWith("Error", d.Mensajes[2]);
+                Assert.False(LeerReloj(reloj).Disabled);
             });
 
             var r = LeerReloj(reloj);

@@ -54,10 +54,13 @@ namespace IxreTix.Tests
                 {
                     Clic(f, "btnOk");
                     Escribir(f, "txtDeviceLocalName", "Entrada principal");
+                    frmLogin.user.UserPassword = "vencida";
+                    Clic(f, "btnOk");
+                    frmLogin.user.UserPassword = "admin123";
                     Clic(f, "btnOk");
                 });
                 Campo<ToolStripMenuItem>(main, "mnuRegistrarDispositivo").PerformClick();
-                Assert.Equal(new[] { "Falta txtDeviceLocalName", "Dispositivo registrado correctamente." }, d.Mensajes);
+                Assert.Equal(new[] { "Falta txtDeviceLocalName", "Usuario o contraseña incorrectos.", "Dispositivo registrado correctamente." }, d.Mensajes);
             });
 
             ZKTECO_Device reloj = new ZKTECO_Device().DeviceList().Single();

@@ -1,5 +1,9 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using IxreTix.Checador;
 using IxreTix.Forms;
 using TyroDeveloper.Windows.Forms;
 using Xunit;
@@ -99,6 +103,16 @@ namespace IxreTix.Tests
             Assert.Equal("2289990000", empleados.Single(e => (int)e["IdEmpleado"] == 3)["TelMovil"]);
             var nuevo = empleados.Single(e => (string)e["Nombre"] == "Rosa");
             Assert.Equal(new object[] { 7, 2, "EMP-0099" }, new[] { nuevo["IdEmpleado"], nuevo["IdTipoEmpleado"], nuevo["ClaveEmpleado"] });
+        }
+
+        [Fact]
+        public void Las_horas_de_entrada_y_salida_del_empleado_pasan_por_el_xml_del_servicio()
+        {
+            XmlSerializer xml = new XmlSerializer(typeof(hr_employee));
+            StringWriter escrito = new StringWriter();
+            xml.Serialize(escrito, new hr_employee { HoraEntrada = new TimeSpan(8, 30, 0), HoraSalida = new TimeSpan(17, 0, 0) });
+            hr_employee leido = (hr_employee)xml.Deserialize(new StringReader(escrito.ToString()));
+            Assert.Equal(new[] { new TimeSpan(8, 30, 0), new TimeSpan(17, 0, 0) }, new[] { leido.HoraEntrada, leido.HoraSalida });
         }
     }
 }
