@@ -17,7 +17,7 @@ namespace IxreTix
             // true ends the loop.
             while (!exit)
             {
-                Application.EnableVisualStyles();;
+                Application.EnableVisualStyles();
                 frmLogin login = new frmLogin();
                 login.StartPosition = FormStartPosition.CenterScreen;
                 Application.Run(login);

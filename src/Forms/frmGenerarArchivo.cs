@@ -155,7 +155,7 @@ namespace IxreTix.Forms
                 // No file is written when the device returns no records.
                 if (full_list.Count > 0)
                 {
-                    var str_json = serializer.Serialize((object)full_list);
+                    var str_json = serializer.Serialize(full_list);
                     File.WriteAllText(archivoHuellas, str_json);
                     SetText(string.Format("Archivo de huellas generado correctamente: {0}", DateTime.Now));
                 }
@@ -180,7 +180,7 @@ namespace IxreTix.Forms
 
                 if (full_list.Count > 0)
                 {
-                    var str_json = serializer.Serialize((object)full_list);
+                    var str_json = serializer.Serialize(full_list);
                     File.WriteAllText(archivoAsistencia , str_json);
                     SetText(string.Format("Archivo de asistencia generado correctamente: {0}", DateTime.Now));
                     // Clearing happens only after the attendance file has been written and only
@@ -209,7 +209,7 @@ namespace IxreTix.Forms
         private void ProgressUpdate(object sender, ProgressEventArgs e)
         {
             // Percentage of work done, for example 250 of 1000 processed gives 25.
-            double value = ((double)e.ProcessedSize / (double)e.TotalSize) * 100;
+            double value = ((double)e.ProcessedSize / e.TotalSize) * 100;
             barSendStatus.Value = (int)value;
             lblSendStatus.Text = e.State.ToString();
             Refresh();

@@ -136,7 +136,7 @@ namespace IxreTix.Forms
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                txtJsonEmpleadosUrl.Text = dlg.FileName.ToString();
+                txtJsonEmpleadosUrl.Text = dlg.FileName;
             }
         }
 
@@ -149,7 +149,7 @@ namespace IxreTix.Forms
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                txtJsonHuellasUrl.Text = dlg.FileName.ToString();
+                txtJsonHuellasUrl.Text = dlg.FileName;
             }
         }
 
@@ -350,7 +350,7 @@ namespace IxreTix.Forms
             SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Proceso terminado, duración: {1}ms",
                                     DateTime.Now, duration.TotalMilliseconds));
 
-            e.Result = String.Format("Proceso terminado, duración: {0}ms", duration.TotalMilliseconds.ToString());
+            e.Result = String.Format("Proceso terminado, duración: {0}ms", duration.TotalMilliseconds);
         }
 
         /// <summary>
