@@ -119,8 +119,7 @@ namespace IxreTix.Forms
                     // which the search reads back through SelectedValue.
                     foreach (Checador.Ubicaciones p in json)
                     {
-                        ComboBoxItem item;
-                        item = new ComboBoxItem(string.Format("{0} - {1}", p.Codigo, p.Ubicacion), p.IdUbicacion);
+                        ComboBoxItem item = new ComboBoxItem(string.Format("{0} - {1}", p.Codigo, p.Ubicacion), p.IdUbicacion);
                         cboIdUbicacion.Items.Add(item);
                     }
                 }

@@ -258,8 +258,7 @@ namespace IxreTix.Forms
                 int contador = 1;
 
                 backgroundWorker1.ReportProgress(1, DateTime.Now);
-                SetStatus(string.Format("Descargando empleados...",
-                                    DateTime.Now));
+                SetStatus("Descargando empleados...");
 
                 SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Descargando empleados...",
                                     DateTime.Now));
@@ -311,8 +310,7 @@ namespace IxreTix.Forms
                 int maximoDescarga = listaHuellas.Count;
                 int contador = 1;
 
-                SetStatus(string.Format("Descargando huellas de empleados...",
-                                    DateTime.Now));
+                SetStatus("Descargando huellas de empleados...");
 
                 SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Descargando huellas de empleados...",
                                     DateTime.Now));
@@ -344,8 +342,7 @@ namespace IxreTix.Forms
             // as device writes.
             TimeSpan duration = DateTime.Now - inicio;
 
-            SetStatus(string.Format("Proceso terminado.",
-                                    DateTime.Now, duration.TotalMilliseconds));
+            SetStatus("Proceso terminado.");
 
             SetLog(String.Format("{0:dd/MM/yyyy HH:mm} - Proceso terminado, duración: {1}ms",
                                     DateTime.Now, duration.TotalMilliseconds));
@@ -360,7 +357,6 @@ namespace IxreTix.Forms
         private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
             barSendStatus.Value = e.ProgressPercentage;
-            DateTime timeReported = Convert.ToDateTime(e.UserState);
         }
 
         /// <summary>

@@ -68,8 +68,6 @@ namespace IxreTix.Forms
         {
             try
             {
-                int indice = 0;
-
                 foreach (ZKTECO_Device dispositivo in devices.DeviceList())
                 {
                     int intentos = 0;
@@ -120,7 +118,6 @@ namespace IxreTix.Forms
                     // Example: 4 configured devices add at least 12 s in pauses, whether or not
                     // each one connected.
                     System.Threading.Thread.Sleep(3000);
-                    indice++;
                 }
             }
             catch (Exception ex)
@@ -143,8 +140,6 @@ namespace IxreTix.Forms
         {
             try
             {
-                int indice = 0;
-
                 service.progressDelegate += new SoapExtensionLib.ProgressDelegate(ProgressUpdate);
 
                 foreach (ZKTECO_Device dispositivo in devices.DeviceList())
@@ -193,7 +188,6 @@ namespace IxreTix.Forms
                         }
                     }
                     System.Threading.Thread.Sleep(3000);
-                    indice++;
                 }
                 Close();
             }
