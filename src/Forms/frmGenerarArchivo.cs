@@ -125,7 +125,7 @@ namespace IxreTix.Forms
                 // attendance run, and "Terminado" is shown afterwards either way.
                 if(chkHuellas.Checked)
                 {
-                    EnviarHuelas();
+                    EnviarHuellas();
                 }
                 if (chkAsistencia.Checked)
                 {
@@ -142,7 +142,7 @@ namespace IxreTix.Forms
             }
         }
 
-        private void EnviarHuelas()
+        private void EnviarHuellas()
         {
             try
             {
