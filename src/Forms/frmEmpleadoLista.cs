@@ -105,11 +105,11 @@ namespace IxreTix.Forms
         {
             try
             {
-                var json = service.ListaUbicaciones(frmLogin.user.UserLogin, frmLogin.user.UserPassword, "");
+                var ubicaciones = service.ListaUbicaciones(frmLogin.user.UserLogin, frmLogin.user.UserPassword, "");
 
                 // An empty location array is raised as an error, so the load handler reports it
                 // and never selects index 0 on an empty combo.
-                if (json.Length == 0)
+                if (ubicaciones.Length == 0)
                 {
                     throw new Exception("No hay datos de ubicaciones");
                 }
@@ -117,7 +117,7 @@ namespace IxreTix.Forms
                 {
                     // Each entry shows "Codigo - Ubicacion" and carries IdUbicacion as its value,
                     // which the search reads back through SelectedValue.
-                    foreach (Checador.Ubicaciones p in json)
+                    foreach (Checador.Ubicaciones p in ubicaciones)
                     {
                         ComboBoxItem item = new ComboBoxItem(string.Format("{0} - {1}", p.Codigo, p.Ubicacion), p.IdUbicacion);
                         cboIdUbicacion.Items.Add(item);
